@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class numberScore : MonoBehaviour {
+
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class tempScene : MonoBehaviour
+{
+    private void Awake()
+    {
+        Singleton<GameManager>.Instance.isLoad = true;
+    }
+}
