@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using Cainos.PixelArtPlatformer_VillageProps;
 
 public class GameManager : Singleton<GameManager>
 {
