@@ -36,7 +36,7 @@ for (int i = 0; i < 6; i++)
     Scene.Run(2);
     Console.WriteLine($"Score {Text(game.ScorePrefab._textScore)}, x {body.position.x:F2}, " +
         $"{GameObject.FindGameObjectsWithTag("enemies").Length} enemies and {GameObject.FindGameObjectsWithTag("propEnv").Length} props about, " +
-        $"roads at {string.Join(", ", GameObject.FindGameObjectsWithTag("road").Select(r => r.transform.position.x))}");
+        $"roads at {string.Join(", ", GameObject.FindGameObjectsWithTag("road").Select(r => r.transform.position.x.ToString("F1")))}");
 }
 
 GameObject enemy = GameObject.FindGameObjectsWithTag("enemies").Where(e => e.transform.position.x > body.position.x)
