@@ -19,7 +19,7 @@ public static class Scene
         game.playerPrefab.minForceY = 3;
         game.playerPrefab.maxForceY = 10;
         game.roadPrefab = Prefab<road_1>("road", 0);
-        game.bk_prefab = Prefab<background_script>("background", 0);
+        game.bk_prefab = Prefab<background_script>("level", 0);
         game.deathzoneupPref = Prefab<deathzone>("enemies", 0);
         game.deathzonedownPref = Prefab<deathzone>("enemies", 0);
         game.go321 = Prefab<go>("Untagged", null);
@@ -64,6 +64,7 @@ public static class Scene
             "eagle" => Prefab(type, "enemies", 0, typeof(CapsuleCollider2D)),
             "frog" => Prefab(type, "enemies", 1, typeof(BoxCollider2D), typeof(Animator)),
             "piranha" => Prefab(type, "enemies", 1, typeof(Animator)),
+            "tomb" => Prefab(type, "toxic", 1),
             _ when type.Name.EndsWith("Env") => Prefab(type, "propEnv", 0),
             _ when type.Name.StartsWith("prop") => Prefab(type, "enemies", 0),
             _ => Prefab(type, "enemies", 1),

@@ -131,6 +131,8 @@ public class EnemyTests : Round
 
         Assert.False(tomb);
         Assert.Equal(x + 12, Body(Find<zombie>()).position.x);
+        Assert.False(game.IsGameover);
+        Assert.Null(Find<GameOverMenuController>());
     }
 
     [Fact]

@@ -7,8 +7,12 @@ public class GameTests : Round
 {
     static float[] Xs(string tag) => GameObject.FindGameObjectsWithTag(tag).Select(g => g.transform.position.x).OrderBy(x => x).ToArray();
 
+    static float[] Backgrounds() =>
+        GameObject.FindGameObjectsWithTag("level").Where(g => g.GetComponent<background_script>() != null)
+            .Select(g => g.transform.position.x).OrderBy(x => x).ToArray();
+
     static GameObject[] Enemies() =>
-        GameObject.FindGameObjectsWithTag("enemies").Concat(GameObject.FindGameObjectsWithTag("god"))
+        GameObject.FindGameObjectsWithTag("enemies").Concat(GameObject.FindGameObjectsWithTag("god")).Concat(GameObject.FindGameObjectsWithTag("toxic"))
             .Where(g => g.GetComponent<deathzone>() == null).ToArray();
 
     static string Label(TextControll label) => label.GetComponent<Text>().text;
@@ -20,7 +24,7 @@ public class GameTests : Round
 
         Assert.NotNull(Find<MainMenuContronler>());
         Assert.Equal(new[] { -32f, 0, 32 }, Xs("road"));
-        Assert.Equal(new[] { 0f, 17, 34 }, Xs("background"));
+        Assert.Equal(new[] { 0f, 17, 34 }, Backgrounds());
         Assert.Equal(0, game.BestScore);
         Assert.True(PlayerPrefs.HasKey("best_score"));
     }
@@ -100,9 +104,9 @@ public class GameTests : Round
         Assert.InRange(Xs("propEnv").Length, 1, 20);
         Assert.All(Xs("propEnv"), px => Assert.InRange(px, 32 - 12.6f, 32 + 13.8f));
 
-        while (Xs("background").Max() < 40)
+        while (Backgrounds().Max() < 40)
             Run(1 / 60f);
-        Assert.Equal(new[] { 17f, 34, body.position.x + 34 }, Xs("background"));
+        Assert.Equal(new[] { 17f, 34, body.position.x + 34 }, Backgrounds());
     }
 
     [Fact]
@@ -183,6 +187,7 @@ public class GameTests : Round
         Assert.Empty(GameObject.FindGameObjectsWithTag("propEnv"));
         Assert.DoesNotContain(GameObject.FindGameObjectsWithTag("road"), r => oldRoads.Contains(r));
         Assert.Equal(new[] { -32f, 0, 32 }, Xs("road"));
+        Assert.Equal(new[] { 0f, 17, 34 }, Backgrounds());
 
         while (!game.playerClone.gameObject.activeSelf)
             Run(1 / 60f);
@@ -196,6 +201,8 @@ public class GameTests : Round
         Die();
         Assert.Equal(3, PlayerPrefs.GetInt("best_score", 0));
         Assert.Equal(3, game.BestScore);
+        Run(1 / 60f);
+        Assert.Equal(new[] { 0f, 17, 34 }, Backgrounds());
     }
 
     [Fact]
