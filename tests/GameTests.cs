@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -5,11 +6,11 @@ using Xunit;
 
 public class GameTests : Round
 {
-    static float[] Xs(string tag) => GameObject.FindGameObjectsWithTag(tag).Select(g => g.transform.position.x).OrderBy(x => x).ToArray();
+    static float[] Xs(string tag) => Xs(GameObject.FindGameObjectsWithTag(tag));
 
-    static float[] Backgrounds() =>
-        GameObject.FindGameObjectsWithTag("level").Where(g => g.GetComponent<background_script>() != null)
-            .Select(g => g.transform.position.x).OrderBy(x => x).ToArray();
+    static float[] Xs(IEnumerable<GameObject> objects) => objects.Select(g => g.transform.position.x).OrderBy(x => x).ToArray();
+
+    static float[] Backgrounds() => Xs(GameObject.FindGameObjectsWithTag("level").Where(g => g.GetComponent<background_script>() != null));
 
     static GameObject[] Enemies() =>
         GameObject.FindGameObjectsWithTag("enemies").Concat(GameObject.FindGameObjectsWithTag("god")).Concat(GameObject.FindGameObjectsWithTag("toxic"))
