@@ -39,8 +39,19 @@ public class LevelTests : Round
             seen.UnionWith(enemies);
         }
         Assert.Equal(0, seen.Min());
+        Assert.Equal(24, seen.Where(id => id < 25).Max());
         Assert.Equal(25, seen.Where(id => id >= 25).Min());
         Assert.Equal(lastAnimal, seen.Max());
+    }
+
+    // Scenery IDs run from 1 to 47 (prop47Env).
+    [Fact]
+    public void The_level_can_pick_the_last_scenery()
+    {
+        Level level = new GameObject("level").AddComponent<Level>();
+        for (int i = 0; i < 100; i++)
+            level.randomProps();
+        Assert.Equal(47, level.IngameEnv.Max());
     }
 
     [Fact]

@@ -16,7 +16,7 @@ public class level : MonoBehaviour
     {
         for (int i = 0; i < this.ingame_enemyCount; i++)
         {
-            int randnum = UnityEngine.Random.Range(0, this.enemyCount - 1);
+            int randnum = UnityEngine.Random.Range(0, this.enemyCount);
             this.IngameEnemies.Add(randnum);
         }
     }
@@ -24,7 +24,7 @@ public class level : MonoBehaviour
     {
         for (int i = 0; i < this.ingame_enviromentCount; i++)
         {
-            int randnum = UnityEngine.Random.Range(0, this.enviromentCount - 1);
+            int randnum = UnityEngine.Random.Range(0, this.enviromentCount + 1);
             this.IngameEnv.Add(randnum);
         }
     }
