@@ -117,6 +117,9 @@ public class EnemyTests : Round
 
         Assert.InRange(Ahead(archer), 3.9f, 4);
         Assert.True(Body(Find<arrowAttack>()).velocity.x > 0);
+        Run(1 / 60f);
+        Vector2 v = Body(Find<arrowAttack>()).velocity;
+        Assert.Equal(Math.Atan2(v.y, v.x) * 180 / Math.PI, Find<arrowAttack>().transform.rotation.eulerAngles.z, 3);
     }
 
     [Fact]

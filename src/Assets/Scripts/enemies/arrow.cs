@@ -77,7 +77,7 @@ public class arrow : MonoBehaviour
     {
         if (_arrowClone)
         {
-            _arrowAttackRig.transform.rotation = Quaternion.Euler(0, 0, Mathf.Atan2(_arrowAttackRig.velocity.x, _arrowAttackRig.velocity.y));
+            _arrowAttackRig.transform.rotation = Quaternion.Euler(0, 0, Mathf.Atan2(_arrowAttackRig.velocity.y, _arrowAttackRig.velocity.x) * Mathf.Rad2Deg);
         }
     }
 
