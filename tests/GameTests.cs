@@ -152,6 +152,21 @@ public class GameTests : Round
         Assert.Equal(cam, game.mainCam.transform.position.x);
     }
 
+    // Off the road, a glancing touch holds nothing up: the player is still falling when it dies.
+    [Fact]
+    public void Touching_an_enemy_in_a_fall_ends_the_round()
+    {
+        player p = Begin();
+        Engine.EndContact(p.gameObject, road);
+        GameObject enemy = Spawn(game.lv1Prefab.propPrefab, 0.5f, 0).gameObject;
+        Engine.Contact(p.gameObject, enemy);
+        Engine.EndContact(p.gameObject, enemy);
+        Run(1 / 60f);
+
+        Assert.True(game.IsGameover);
+        Assert.NotNull(Find<GameOverMenuController>());
+    }
+
     [Fact]
     public void Falling_below_the_world_ends_the_round()
     {

@@ -25,7 +25,7 @@ public class player : MonoBehaviour
         setPower();
         run();
         setAnimator();
-        if (m_Rigidbody.velocity.y < -2)
+        if (m_Rigidbody.velocity.y < -2 && (st != status.death || gameObject.GetComponent<BoxCollider2D>().isTrigger))
             st = status.failling;
         if (Input.GetKeyDown(KeyCode.Space) && st == status.running)
         {
