@@ -145,7 +145,7 @@ public class GameTests : Round
         GameOverMenuController menu = Find<GameOverMenuController>();
         Assert.NotNull(menu);
         Assert.Equal("2", Label(menu._textGameoverScore));
-        Assert.Equal("0", Label(menu._textBestScore));
+        Assert.Equal("2", Label(menu._textBestScore));
         Assert.False(game.scoreController.gameObject.activeSelf);
         float cam = game.mainCam.transform.position.x;
         Run(1);

@@ -53,6 +53,7 @@ namespace UnityEngine
         public static float Abs(float f) => System.Math.Abs(f);
         public static float Sqrt(float f) => System.MathF.Sqrt(f);
         public static float Atan2(float y, float x) => System.MathF.Atan2(y, x);
+        public static int Max(int a, int b) => System.Math.Max(a, b);
         public const float Rad2Deg = 180f / System.MathF.PI;
     }
 

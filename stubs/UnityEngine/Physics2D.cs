@@ -44,7 +44,4 @@ namespace UnityEngine
         // The other object of the contact.
         public GameObject gameObject { get; }
     }
-
-    // 3D: nothing sends it here.
-    public class Collision { }
 }

@@ -155,7 +155,7 @@ public class GameManager : Singleton<GameManager>
 		}
 		if (this.deathzonedownPref)
 		{
-			this.deathzoneUp = Instantiate(this.deathzonedownPref, new Vector2(0, -5.6f), Quaternion.identity);
+			this.deathzoneDown = Instantiate(this.deathzonedownPref, new Vector2(0, -5.6f), Quaternion.identity);
 
 		}
 	}
@@ -178,7 +178,7 @@ public class GameManager : Singleton<GameManager>
 	}
 	public void showGameOverMenu()
 	{
-		this.GameOverMenu.setBestScore(this.BestScore.ToString());
+		this.GameOverMenu.setBestScore(Mathf.Max(this.BestScore, this.Score).ToString());
 		this.GameOverMenu.setGameoverScore(this.Score.ToString());
 		this.GameOverMenu.gameObject.SetActive(true);
 	}

@@ -40,7 +40,7 @@ public class slugScript : MonoBehaviour
         }  
     }
 
-    private void OnCollisionEnter(Collision collision)
+    private void OnCollisionEnter2D(Collision2D collision)
     {
         isFailing = false;   
     }
