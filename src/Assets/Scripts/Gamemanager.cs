@@ -208,23 +208,23 @@ public class GameManager : Singleton<GameManager>
 		}
 		foreach (GameObject i in GameObject.FindGameObjectsWithTag("god"))
 		{
-			Destroy((GameObject)i);
+			Destroy(i);
 		}
 		foreach (GameObject i in GameObject.FindGameObjectsWithTag("toxic"))
 		{
-			Destroy((GameObject)i);
+			Destroy(i);
 		}
 		foreach (GameObject i in GameObject.FindGameObjectsWithTag("road"))
 		{
-			Destroy((GameObject)i);
+			Destroy(i);
 		}
 		foreach (GameObject i in GameObject.FindGameObjectsWithTag("level"))
 		{
-			Destroy((GameObject)i);
+			Destroy(i);
 		}
 		foreach (GameObject i in GameObject.FindGameObjectsWithTag("propEnv"))
 		{
-			Destroy((GameObject)i);
+			Destroy(i);
 		}
 	}
 	public void addScore(int point)
