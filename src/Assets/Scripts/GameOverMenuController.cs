@@ -27,7 +27,7 @@ public class GameOverMenuController : MonoBehaviour
     {
         if (now > last)
         {
-            PlayerPrefs.SetInt("best_score", now);
+            PlayerPrefs.SetInt(FreConsts.BEST_SCORE, now);
             PlayerPrefs.Save();
             Singleton<GameManager>.Instance.BestScore = now;
         }

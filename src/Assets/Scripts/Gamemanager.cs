@@ -87,15 +87,15 @@ public class GameManager : Singleton<GameManager>
 	}
 	private void roadInit()
 	{
-		if (PlayerPrefs.HasKey("best_score"))
+		if (PlayerPrefs.HasKey(FreConsts.BEST_SCORE))
 		{
-			this.BestScore = PlayerPrefs.GetInt("best_score", 0);
+			this.BestScore = PlayerPrefs.GetInt(FreConsts.BEST_SCORE, 0);
 		}
 		else
 		{
-			PlayerPrefs.SetInt("best_score", 0);
+			PlayerPrefs.SetInt(FreConsts.BEST_SCORE, 0);
 			PlayerPrefs.Save();
-			this.BestScore = PlayerPrefs.GetInt("best_score", 0);
+			this.BestScore = PlayerPrefs.GetInt(FreConsts.BEST_SCORE, 0);
 		}
 
 		// spawn level
