@@ -214,7 +214,7 @@ public class GameManager : Singleton<GameManager>
 		{
 			Destroy(i);
 		}
-		foreach (GameObject i in GameObject.FindGameObjectsWithTag("road"))
+		foreach (GameObject i in GameObject.FindGameObjectsWithTag(TagConst.ROAD))
 		{
 			Destroy(i);
 		}

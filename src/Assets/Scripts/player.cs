@@ -73,7 +73,7 @@ public class player : MonoBehaviour
     }
     private void OnCollisionEnter2D(Collision2D collision)
     {
-        if (collision.gameObject.CompareTag("road"))
+        if (collision.gameObject.CompareTag(TagConst.ROAD))
         {
             st = status.running;
         }
@@ -89,7 +89,7 @@ public class player : MonoBehaviour
     }
     private void OnCollisionExit2D(Collision2D collision)
     {
-        if (collision.gameObject.CompareTag("road"))
+        if (collision.gameObject.CompareTag(TagConst.ROAD))
         {
             if (st == status.running || st == status.holding)
             {

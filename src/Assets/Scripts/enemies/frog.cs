@@ -70,14 +70,14 @@ public class frog : MonoBehaviour
     }
     private void OnCollisionEnter2D(Collision2D collision)
     {
-        if(collision.gameObject.CompareTag("road"))
+        if(collision.gameObject.CompareTag(TagConst.ROAD))
         {
             status = 0;
         }
     }
     private void OnCollisionExit2D(Collision2D collision)
     {
-        if (collision.gameObject.CompareTag("road") && status != 2)
+        if (collision.gameObject.CompareTag(TagConst.ROAD) && status != 2)
         {
             status = 1;
             m_rigidbody.velocity = new Vector2(0, 2);

@@ -71,7 +71,7 @@ public class opossum : MonoBehaviour
     }
     private void OnCollisionExit2D(Collision2D collision)
     {
-        if (collision.gameObject.CompareTag("road"))
+        if (collision.gameObject.CompareTag(TagConst.ROAD))
         {
             status = 4;
             rigidbody2.velocity = new Vector2(rigidbody2.velocity.x, speed);

@@ -47,7 +47,7 @@ public class slugScript : MonoBehaviour
 
     private void OnCollisionExit2D(Collision2D collision)
     {
-        if(collision.gameObject.CompareTag("road"))
+        if(collision.gameObject.CompareTag(TagConst.ROAD))
         {
             isFailing = true;
             m_Rigidbody.velocity = new Vector2(-1.2f, -3f);
