@@ -17,9 +17,7 @@ public class CamController : MonoBehaviour
     void MoveLerp()
     {
 
-        float newPosX = transform.position.x;
-
-        newPosX = Mathf.Lerp(newPosX, m_lerpDist, lerpTime * Time.deltaTime);
+        float newPosX = Mathf.Lerp(transform.position.x, m_lerpDist, lerpTime * Time.deltaTime);
         transform.position = new Vector3(newPosX, transform.position.y, transform.position.z);
     }
 

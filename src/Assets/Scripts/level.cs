@@ -16,16 +16,14 @@ public class level : MonoBehaviour
     {
         for (int i = 0; i < this.ingame_enemyCount; i++)
         {
-            int randnum = UnityEngine.Random.Range(0, this.enemyCount);
-            this.IngameEnemies.Add(randnum);
+            this.IngameEnemies.Add(UnityEngine.Random.Range(0, this.enemyCount));
         }
     }
     public void randomProps()
     {
         for (int i = 0; i < this.ingame_enviromentCount; i++)
         {
-            int randnum = UnityEngine.Random.Range(0, this.enviromentCount + 1);
-            this.IngameEnv.Add(randnum);
+            this.IngameEnv.Add(UnityEngine.Random.Range(0, this.enviromentCount + 1));
         }
     }
 }

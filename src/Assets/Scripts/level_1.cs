@@ -268,9 +268,7 @@ public class level_1:level
     }
     protected int randAnimalCount()
     {
-        int i=UnityEngine.Random.Range(1, 3);
-     
-        return i;
+        return UnityEngine.Random.Range(1, 3);
     }
     protected int randAnimalID()
     {
