@@ -12,7 +12,7 @@ public class level_2 : level_1
     }
     int randAnimalID()
     {
-            return Random.RandomRange(25, 30);
+            return Random.RandomRange(_enemyCount, 30);
         }
 
 
